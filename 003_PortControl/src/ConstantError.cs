@@ -56,4 +56,10 @@ public static class ErrorCode
 		/// </summary>
 		public const int CL_ERR_FUNCTION_NOT_FOUND		= -10099;
 	}
+
+	//ClassPortControlの戻り値
+	public enum EnumClassPortControlErr
+	{
+		PC_NO_ERROR = ErrorCode.SUCCESS
+	}
 }
