@@ -14,9 +14,9 @@ fi
 
 dotnet build tests/Tests.csproj
 # The Camera Link serial library stand-in, where Mono looks for clallserial.dll.
-for dir in tests/bin/Debug/net48; do
+for dir in 002_CSC12M25CMP19/bin/Debug/net48 tests/bin/Debug/net48; do
   gcc -shared -fPIC -o "$dir/libclallserial.so" stubs/clallserial.c
 done
 
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe"
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -parallel none -noshadow
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -parallel none -noshadow -noappdomain

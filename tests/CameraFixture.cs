@@ -28,7 +28,7 @@ namespace Tests
 		public CameraFixture()
 		{
 			Directory.CreateDirectory(Dir);
-			string repo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..");
+			string repo = Path.Combine(Path.GetDirectoryName(typeof(CameraFixture).Assembly.Location), "..", "..", "..", "..");
 			camera0 = StartCamera(repo, Port0, Path.Combine(repo, "tests", "camera-registers.txt"));
 			camera1 = StartCamera(repo, Port1, "");
 			Process.Start("kill", "-STOP " + camera1.Id).WaitForExit();

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,6 +15,7 @@ namespace Tests
 	{
 		private static Form marshal;
 		private static Exception timerError;
+		private static readonly List<System.Windows.Forms.Timer> pending = new List<System.Windows.Forms.Timer>();
 
 		static Ui()
 		{
@@ -41,6 +44,12 @@ namespace Tests
 			{
 				try { action(); }
 				catch (Exception e) { error = e; }
+				// A window that a test waited for and that never came fails that test alone.
+				if (pending.Count > 0 && error == null)
+					error = new InvalidOperationException("A window that the test waited for did not show.");
+				foreach (System.Windows.Forms.Timer timer in pending)
+					timer.Dispose();
+				pending.Clear();
 			}));
 			if (!result.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)))
 				throw new TimeoutException("The UI thread did not come back: an unexpected modal window?");
@@ -57,6 +66,7 @@ namespace Tests
 		{
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			timer.Interval = 50;
+			pending.Add(timer);
 			timer.Tick += (s, e) =>
 			{
 				foreach (Form form in Application.OpenForms)
@@ -65,6 +75,9 @@ namespace Tests
 					{
 						timer.Stop();
 						timer.Dispose();
+						pending.Remove(timer);
+						// Lets the form finish showing, its Shown handler included.
+						Application.DoEvents();
 						try { act(form); }
 						catch (Exception error) { timerError = error; form.Close(); }
 						return;
@@ -92,14 +105,32 @@ namespace Tests
 		private static string MessageText(Form box)
 		{
 			// Mono's message box draws its text itself and keeps it in this field.
-			var field = box.GetType().GetField("msgbox_text",
-				System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-			return (string)field.GetValue(box);
+			return Field<string>(box, "msgbox_text");
 		}
 
 		public static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true)[0];
+		}
+
+		/// <summary>A designer field of a window, such as a menu item or status label.</summary>
+		public static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+		}
+
+		/// <summary>Raises an event of a control as the user would, through its On... method.</summary>
+		public static void Raise(Control control, string onEvent, EventArgs e)
+		{
+			control.GetType().GetMethod(onEvent,
+				BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+		}
+
+		/// <summary>Types text into a box and presses Enter.</summary>
+		public static void Enter(TextBox box, string text)
+		{
+			box.Text = text;
+			Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
 		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using PortControl;
 
 namespace CSC12M25CMP19
 {

@@ -915,8 +915,6 @@ namespace CSC12M25CMP19
 
             m_bFlg = false;
         }
-        private delegate void SetFpnDataResulDelegate(string str,
-                                                        System.Drawing.Color c);
         /// <summary>
         /// Safe to call from any thread: off the UI thread it re-posts itself with BeginInvoke and
         /// returns at once without waiting for the update.

@@ -442,6 +442,7 @@ namespace CSC12M25CMP19
             this.dgvPixelDefect.TabIndex = 4;
             this.dgvPixelDefect.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvPixelDefect_RowPostPaint);
             this.dgvPixelDefect.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvPixelDefect_RowHeaderMouseClick);
+            this.dgvPixelDefect.SortCompare += new System.Windows.Forms.DataGridViewSortCompareEventHandler(this.dgvPixelDefect_SortCompare);
             // 
             // X
             // 
