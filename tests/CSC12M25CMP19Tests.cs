@@ -16,15 +16,19 @@ namespace Tests
 	/// the camera stand-in.
 	/// </summary>
 	[Collection("camera")]
-	public class CSC12M25CMP19Tests
+	public class CSC12M25CMP19Tests : WindowTests
 	{
 		private static ClassCSC12M25CMP19 Cam { get { return ClassCSC12M25CMP19.Instance; } }
-		private static FormCSC12M25CMP19 window;
+		private static Form hosted;
 
-		public CSC12M25CMP19Tests(CameraFixture camera)
+		public CSC12M25CMP19Tests(CameraFixture camera) : base(Hosted())
+		{
+		}
+
+		private static Form Hosted()
 		{
 			CameraFixture.OpenPort0();
-			if (window == null)
+			if (hosted == null)
 			{
 				Ui.Run(() =>
 				{
@@ -32,48 +36,9 @@ namespace Tests
 					Cam.FormInit("CSC12M25CMP19");
 					Cam.FormShow();
 				});
-				window = Ui.Field<FormCSC12M25CMP19>(Cam, "_form");
+				hosted = Ui.Field<Form>(Cam, "_form");
 			}
-		}
-
-		private static T Get<T>(string name)
-		{
-			return Ui.Field<T>(window, name);
-		}
-
-		private static void Click(string name)
-		{
-			Ui.Field<ToolStripItem>(window, name).PerformClick();
-		}
-
-		private static void Commit(string comboName, int index)
-		{
-			ComboBox combo = Get<ComboBox>(comboName);
-			combo.SelectedIndex = index;
-			Ui.Raise(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
-		}
-
-		/// <summary>Brings a tab to the front, as a user's click on it does; its Enter handler reads.</summary>
-		private static void ShowTab(TabPage page)
-		{
-			Get<TabControl>("tabControl1").SelectedTab = page;
-			Application.DoEvents();
-		}
-
-		private static void ShowTab(string pageName)
-		{
-			ShowTab(Get<TabPage>(pageName));
-		}
-
-		private static void Reload()
-		{
-			// A right click on the tab page: the framework opens its context menu on it.
-			TabPage page = Get<TabPage>("tabPage1");
-			Message m = Message.Create(page.Handle, 0x007B, page.Handle, IntPtr.Zero);
-			typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { m });
-			ContextMenuStrip menu = Get<ContextMenuStrip>("contextMenuStrip1");
-			Click("reloadToolStripMenuItem");
-			menu.Close();
+			return hosted;
 		}
 
 		[Fact]
@@ -576,26 +541,7 @@ namespace Tests
 		[Fact]
 		public void FacadeSettersAndGettersMeetOnTheSameRegister()
 		{
-			CameraFixture.OpenPort0();
-			Ui.Run(() =>
-			{
-				foreach (MethodInfo set in typeof(ClassCSC12M25CMP19).GetMethods())
-				{
-					MethodInfo get = typeof(ClassCSC12M25CMP19).GetMethod("G" + set.Name.Substring(1));
-					if (!set.Name.StartsWith("Set") || get == null || set.GetParameters().Length != 1 || set.Name.StartsWith("SetPixdefData"))
-						continue;
-					// 1 and then 0: a getter on another register cannot follow both.
-					Type type = set.GetParameters()[0].ParameterType;
-					foreach (int n in new[] { 1, 0 })
-					{
-						object value = type == typeof(bool) ? (object)(n == 1) : Convert.ChangeType(n, type);
-						Assert.Equal(0, set.Invoke(Cam, new[] { value }));
-						object[] args = { Activator.CreateInstance(type) };
-						Assert.Equal(0, get.Invoke(Cam, args));
-						Assert.True(value.Equals(args[0]), set.Name);
-					}
-				}
-			});
+			SettersAndGettersMeet(Cam, name => name.StartsWith("SetPixdefData"));
 		}
 	}
 }

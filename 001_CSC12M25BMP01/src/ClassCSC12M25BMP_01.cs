@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using PortControl;
+using CSC12M25CMP19;
 
 using System.Drawing;
 
