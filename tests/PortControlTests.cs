@@ -70,13 +70,15 @@ namespace Tests
 		[Fact]
 		public void NoReplyGivesTimeout()
 		{
+			string box = null;
 			Ui.Run(() =>
 			{
 				Assert.True(Port.PortOpen(CameraFixture.CameraLinkPort(1, 115200, 300)));
 				int value = 0;
-				Ui.WhenMessageBox(text => { });
+				Ui.WhenMessageBox(text => box = text);
 				Assert.Equal(ErrorCode.RCV_TIMEOUT, Port.GetIntValue(ref value, 0x76));
 			});
+			Assert.Contains("RCV Time out.", box);
 			CameraFixture.OpenPort0();
 		}
 

@@ -47,7 +47,9 @@ namespace PortControl
 			MaximizeBox = false;
 			MinimizeBox = false;
 			ShowInTaskbar = false;
+			StartPosition = FormStartPosition.Manual;
 			Text = "Log Window";
+			Shown += new EventHandler(FormPortLogWindow_Shown);
 			Move += new EventHandler(FormPortLogWindow_Move);
 			FormClosing += new FormClosingEventHandler(FormPortLogWindow_FormClosing);
 
@@ -87,6 +89,16 @@ namespace PortControl
 		public Point GetWindowPos()
 		{
 			return m_WindowPos;
+		}
+
+		private void FormPortLogWindow_Shown(object sender, EventArgs e)
+		{
+			// 最初は親ウィンドウの下に並べる
+			if (Owner != null)
+			{
+				Left = Owner.Left;
+				Top = Owner.Bottom;
+			}
 		}
 
 		private void FormPortLogWindow_Move(object sender, EventArgs e)
