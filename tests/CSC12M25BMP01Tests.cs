@@ -21,51 +21,20 @@ namespace Tests
 	public class CSC12M25BMP01Tests : WindowTests
 	{
 		private static ClassCSC12M25BMP_01 Cam { get { return ClassCSC12M25BMP_01.Instance; } }
-		private static Form hosted;
 
-		public CSC12M25BMP01Tests(CameraFixture camera) : base(Hosted())
+		public CSC12M25BMP01Tests(CameraFixture camera)
+			: base(Hosted(Cam, () => { Cam.AddFreeAccessTab(); Cam.FormInit("CSC12M25BMP01"); Cam.FormShow(); }))
 		{
-		}
-
-		private static Form Hosted()
-		{
-			CameraFixture.OpenPort0();
-			if (hosted == null)
-			{
-				Ui.Run(() =>
-				{
-					Cam.AddFreeAccessTab();
-					Cam.FormInit("CSC12M25BMP01");
-					Cam.FormShow();
-				});
-				hosted = Ui.Field<Form>(Cam, "_form");
-			}
-			return hosted;
 		}
 
 		[Fact]
 		public void StartShowsPortSettingsFirstThenTheMainWindow()
 		{
-			File.Delete(CameraFixture.SettingsFile);
-			FieldInfo instance = typeof(ClassCSC12M25BMP_01).GetField("_Instance", BindingFlags.Static | BindingFlags.NonPublic);
-			object hostedFacade = instance.GetValue(null);
 			string title = null, status = null;
-			Ui.Run(() =>
+			FirstStart(typeof(ClassCSC12M25BMP_01), main =>
 			{
-				instance.SetValue(null, null);
-				Ui.When<FormPortControl>(dlg =>
-				{
-					Ui.Find<RadioButton>(dlg, "rdoClAllSerial").Checked = true;
-					Ui.Find<Button>(dlg, "btnOK").PerformClick();
-					Ui.When(form => form is FormCSC12M25BMP_01 && form.Modal, main =>
-					{
-						title = main.Text;
-						status = Ui.Field<ToolStripItem>(main, "toolStripStatusLabel2").Text;
-						main.Close();
-					});
-				});
-				try { typeof(ClassCSC12M25BMP_01).Assembly.EntryPoint.Invoke(null, null); }
-				finally { instance.SetValue(null, hostedFacade); }
+				title = main.Text;
+				status = Ui.Field<ToolStripItem>(main, "toolStripStatusLabel2").Text;
 			});
 			Assert.Equal("CSC12M25BMP01", title);
 			Assert.Equal("Open", status);

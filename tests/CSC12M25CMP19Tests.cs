@@ -19,59 +19,26 @@ namespace Tests
 	public class CSC12M25CMP19Tests : WindowTests
 	{
 		private static ClassCSC12M25CMP19 Cam { get { return ClassCSC12M25CMP19.Instance; } }
-		private static Form hosted;
 
-		public CSC12M25CMP19Tests(CameraFixture camera) : base(Hosted())
+		public CSC12M25CMP19Tests(CameraFixture camera)
+			: base(Hosted(Cam, () => { Cam.AddFreeAccessTab(); Cam.FormInit("CSC12M25CMP19"); Cam.FormShow(); }))
 		{
-		}
-
-		private static Form Hosted()
-		{
-			CameraFixture.OpenPort0();
-			if (hosted == null)
-			{
-				Ui.Run(() =>
-				{
-					Cam.AddFreeAccessTab();
-					Cam.FormInit("CSC12M25CMP19");
-					Cam.FormShow();
-				});
-				hosted = Ui.Field<Form>(Cam, "_form");
-			}
-			return hosted;
 		}
 
 		[Fact]
 		public void StartShowsPortSettingsFirstThenTheMainWindow()
 		{
-			File.Delete(CameraFixture.SettingsFile);
 			FreeRegParameter saved = new FreeRegParameter();
 			saved.strAddress = new[] { "76" };
 			saved.strValue = new[] { "2A" };
 			using (FileStream str = new FileStream(CameraFixture.FreeAccessFile, FileMode.Create))
 				new XmlSerializer(typeof(FreeRegParameter)).Serialize(str, saved);
 
-			FieldInfo instance = typeof(ClassCSC12M25CMP19).GetField("_Instance", BindingFlags.Static | BindingFlags.NonPublic);
-			object hosted = instance.GetValue(null);
 			string status = null, freeAccess = null;
-			Ui.Run(() =>
+			FirstStart(typeof(ClassCSC12M25CMP19), main =>
 			{
-				// The program makes its own facade and window, as on a real start.
-				instance.SetValue(null, null);
-				// The settings dialog first; the program's main window only after it.
-				Ui.When<FormPortControl>(dlg =>
-				{
-					Ui.Find<RadioButton>(dlg, "rdoClAllSerial").Checked = true;
-					Ui.Find<Button>(dlg, "btnOK").PerformClick();
-					Ui.When(form => form is FormCSC12M25CMP19 && form.Modal, main =>
-					{
-						status = Ui.Field<StatusStrip>(main, "statusStrip1").Items["toolStripStatusLabel2"].Text;
-						freeAccess = Ui.Find<TextBox>(main, "tbValue0").Text;
-						main.Close();
-					});
-				});
-				try { typeof(ClassCSC12M25CMP19).Assembly.EntryPoint.Invoke(null, null); }
-				finally { instance.SetValue(null, hosted); }
+				status = Ui.Field<ToolStripItem>(main, "toolStripStatusLabel2").Text;
+				freeAccess = Ui.Find<TextBox>(main, "tbValue0").Text;
 			});
 			Assert.Equal("Open", status);
 			Assert.Equal("2A", freeAccess);

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using PortControl;
 using Xunit;
 
 namespace Tests
@@ -10,9 +13,48 @@ namespace Tests
 	{
 		protected readonly Form window;
 
+		private static readonly HashSet<Type> hostedFacades = new HashSet<Type>();
+
 		protected WindowTests(Form window)
 		{
 			this.window = window;
+		}
+
+		/// <summary>The facade's window, hosted once by host as a program that hosts it does.</summary>
+		protected static Form Hosted(object facade, Action host)
+		{
+			CameraFixture.OpenPort0();
+			if (hostedFacades.Add(facade.GetType()))
+				Ui.Run(host);
+			return Ui.Field<Form>(facade, "_form");
+		}
+
+		/// <summary>
+		/// Starts the program of facadeType by its Main, as on a first start with no saved settings:
+		/// the settings dialog must come first, then seen gets the program's own main window.
+		/// </summary>
+		protected static void FirstStart(Type facadeType, Action<Form> seen)
+		{
+			File.Delete(CameraFixture.SettingsFile);
+			FieldInfo instance = facadeType.GetField("_Instance", BindingFlags.Static | BindingFlags.NonPublic);
+			object hosted = instance.GetValue(null);
+			Ui.Run(() =>
+			{
+				// The program makes its own facade and window, as on a real start.
+				instance.SetValue(null, null);
+				Ui.When<FormPortControl>(dlg =>
+				{
+					Ui.Find<RadioButton>(dlg, "rdoClAllSerial").Checked = true;
+					Ui.Find<Button>(dlg, "btnOK").PerformClick();
+					Ui.When(form => form.GetType().Assembly == facadeType.Assembly && form.Modal, main =>
+					{
+						seen(main);
+						main.Close();
+					});
+				});
+				try { facadeType.Assembly.EntryPoint.Invoke(null, null); }
+				finally { instance.SetValue(null, hosted); }
+			});
 		}
 
 		protected T Get<T>(string name)

@@ -53,25 +53,24 @@ namespace PortControl
 				tbValue[i].Location = new Point(112, y);
 				tbValue[i].Size = new Size(90, 19);
 
-				Button btnRead = new Button();
-				btnRead.Name = "btnRead" + i;
-				btnRead.Location = new Point(208, y - 2);
-				btnRead.Size = new Size(50, 23);
-				btnRead.Text = "Read";
-				btnRead.Tag = i;
-				btnRead.Click += new EventHandler(btnRead_Click);
-
-				Button btnWrite = new Button();
-				btnWrite.Name = "btnWrite" + i;
-				btnWrite.Location = new Point(264, y - 2);
-				btnWrite.Size = new Size(50, 23);
-				btnWrite.Text = "Write";
-				btnWrite.Tag = i;
-				btnWrite.Click += new EventHandler(btnWrite_Click);
-
-				Controls.AddRange(new Control[] { tbAddress[i], tbValue[i], btnRead, btnWrite });
+				Controls.Add(tbAddress[i]);
+				Controls.Add(tbValue[i]);
+				AddRowButton("Read", i, 208, new EventHandler(btnRead_Click));
+				AddRowButton("Write", i, 264, new EventHandler(btnWrite_Click));
 			}
 			Size = new Size(330, 32 + ROW_COUNT * 28);
+		}
+
+		private void AddRowButton(string text, int row, int x, EventHandler click)
+		{
+			Button btn = new Button();
+			btn.Name = "btn" + text + row;
+			btn.Location = new Point(x, 26 + row * 28);
+			btn.Size = new Size(50, 23);
+			btn.Text = text;
+			btn.Tag = row;
+			btn.Click += click;
+			Controls.Add(btn);
 		}
 
 		private void btnRead_Click(object sender, EventArgs e)
