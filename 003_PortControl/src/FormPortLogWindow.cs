@@ -20,6 +20,9 @@ namespace PortControl
 	{
 		public RichTextBox LogTextBox;
 		private Point m_WindowPos = new Point();
+		private Font m_FontBold;
+		private Font m_FontItalic;
+		private Font m_FontMonospace;
 
 		private delegate void AddLogDelegate(string str, LOGTYPE type);
 
@@ -42,6 +45,9 @@ namespace PortControl
 			LogTextBox.Dock = DockStyle.Fill;
 			LogTextBox.ReadOnly = true;
 			Controls.Add(LogTextBox);
+			m_FontBold = new Font(LogTextBox.Font, FontStyle.Bold);
+			m_FontItalic = new Font(LogTextBox.Font, FontStyle.Italic);
+			m_FontMonospace = new Font(FontFamily.GenericMonospace, LogTextBox.Font.Size);
 
 			ClientSize = new Size(400, 300);
 			MaximizeBox = false;
@@ -67,11 +73,11 @@ namespace PortControl
 			//追加した文字の書式
 			LogTextBox.Select(iStart, LogTextBox.TextLength - iStart);
 			if (type == LOGTYPE.STYLE_BOLD)
-				LogTextBox.SelectionFont = new Font(LogTextBox.Font, FontStyle.Bold);
+				LogTextBox.SelectionFont = m_FontBold;
 			else if (type == LOGTYPE.STYLE_ITALIC)
-				LogTextBox.SelectionFont = new Font(LogTextBox.Font, FontStyle.Italic);
+				LogTextBox.SelectionFont = m_FontItalic;
 			else if (type == LOGTYPE.STYLE_MONOSPACE)
-				LogTextBox.SelectionFont = new Font(FontFamily.GenericMonospace, LogTextBox.Font.Size);
+				LogTextBox.SelectionFont = m_FontMonospace;
 
 			LogTextBox.Select(LogTextBox.TextLength, 0);
 			LogTextBox.ScrollToCaret();
