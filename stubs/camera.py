@@ -7,19 +7,21 @@ It opens a pseudo-terminal, links its device at LINK and answers each command en
 "ADDR,VALUE" (hex) stores VALUE and answers ACK CR; "ADDR,RQ" answers the stored value in hex
 and CR; anything else answers NAK CR. Registers start at 0, or as INITIAL_VALUES sets them:
 one "address=value" a line, the value a number or a quoted text that fills one register a
-character. Like the camera, it keeps the WOI position and size registers per area number, and
-in each pixel-defect block a data write fills the entry at the address register and moves it
-on by one, a data read gives that entry, and 129 written to the save register clears the block.
+character. Like the camera, it keeps the WOI position and size registers per area number, keeps
+only the bank number of a WOI bank write (bit 7 asks for a save into that bank), and in each
+pixel-defect block a data write fills the entry at the address register and moves it on by one,
+a data read gives that entry, 1 written to the save register ends the block at the address
+register and 129 clears the block.
 """
 import os
 import sys
 import tty
 
 ACK, NAK, CR = b"\x06", b"\x15", b"\r"
-WOI_AREA_NUMBER, WOI_AREA_REGISTERS = 193, range(194, 202)
+WOI_AREA_NUMBER, WOI_AREA_REGISTERS, WOI_BANK = 193, range(194, 202), 203
 PIXDEF_BLOCKS = {212: (208, 211), 468: (464, 467), 724: (720, 723)}  # data: (address, save)
 PIXDEF_SAVES = {save: data for data, (_, save) in PIXDEF_BLOCKS.items()}
-PIXDEF_RESET = 129
+PIXDEF_SAVE, PIXDEF_RESET = 1, 129
 
 
 class Camera:
@@ -47,6 +49,12 @@ class Camera:
         else:
             if address in PIXDEF_SAVES and value == PIXDEF_RESET:
                 self.pixdef[PIXDEF_SAVES[address]].clear()
+            elif address in PIXDEF_SAVES and value == PIXDEF_SAVE:
+                block = PIXDEF_SAVES[address]
+                end = self.registers.get(PIXDEF_BLOCKS[block][0], 0)
+                self.pixdef[block] = {entry: data for entry, data in self.pixdef[block].items() if entry < end}
+            if address == WOI_BANK:
+                value &= 0x7F
             self.registers[address] = value
 
     def answer(self, command):

@@ -177,10 +177,13 @@ namespace Tests
 				Get<Button>("btnWoiWrite0").PerformClick();
 				Commit("cmbWoiBank", 5);
 				Get<Button>("btnWoiBankSave").PerformClick();
+				Assert.Contains("CB,85", FormPortLogWindow.Instance.LogTextBox.Text);
+				ShowTab("tabPage1");
+				ShowTab("tabPage2");
+				Assert.Equal(5, Get<ComboBox>("cmbWoiBank").SelectedIndex);
 			});
 			Assert.Equal(8, CameraFixture.Read(Reg.REG_SUBSAMPLING));
 			Assert.Equal(1, CameraFixture.Read(Reg.REG_SCAN_MODE));
-			Assert.Equal(128 + 5, CameraFixture.Read(Reg.REG_WOI_BANK));
 			CameraFixture.Write(Reg.REG_WOI_AREA_NUMBER, 0);
 			Assert.Equal(50, CameraFixture.Read(Reg.REG_WOI_HEIGHT));
 		}

@@ -283,11 +283,15 @@ namespace Tests
 					grid.Rows.Add("9", "9");
 					grid.Rows.Add("3", "2");
 					grid.Rows.Add("5", "2");
+					Ui.WhenMessageBox(text => { });
+					Ui.Find<Button>(dlg, "btnPixelDefectSend").PerformClick();
+					Ui.Find<Button>(dlg, "btnPixelDefectRead").PerformClick();
+
+					// The row 9,9, sorted to the third place, is deleted; what is sent again ends the map.
 					grid.ClearSelection();
 					grid.Rows[2].Selected = true;
 					Ui.Field<ToolStripItem>(dlg, "deleteToolStripMenuItem").PerformClick();
 					rowsAfterDelete = grid.RowCount - 1;
-
 					Ui.WhenMessageBox(text => { });
 					Ui.Find<Button>(dlg, "btnPixelDefectSend").PerformClick();
 					ClassPortControl.Instance.GetIntValue(ref saveAfterSend, RegisterNumber.REG_PIXDEF_SAVE);
@@ -304,8 +308,8 @@ namespace Tests
 				});
 				Get<Button>("btnPixdefEdit").PerformClick();
 			});
-			Assert.Equal(4, rowsAfterDelete);
-			// Sorted by Y then X, the duplicate sent once.
+			// Sorted by Y then X, the duplicate sent once: four rows read, one deleted.
+			Assert.Equal(3, rowsAfterDelete);
 			Assert.Equal(new[] { "3,2", "5,2", "100,200" }, read);
 			Assert.Equal(1, saveAfterSend);
 			CameraFixture.Write(RegisterNumber.REG_PIXDEF_ADDRESS, 0);
@@ -384,10 +388,11 @@ namespace Tests
 				Assert.False(Get<Button>("btnWoiBankSave").Enabled);
 				Commit("cmbWoiBank", 3);
 				Get<Button>("btnWoiBankSave").PerformClick();
-			});
-			Assert.Equal(128 + 3, CameraFixture.Read(RegisterNumber.REG_WOI_BANK));
-			Ui.Run(() =>
-			{
+				// 128 + 3 asks to save into bank 3; the tab then reads bank 3 back.
+				Assert.Contains("CB,83", FormPortLogWindow.Instance.LogTextBox.Text);
+				ShowTab("tabPage1");
+				ShowTab("tabPage2");
+				Assert.Equal(3, Get<ComboBox>("cmbWoiBank").SelectedIndex);
 				Commit("cmbWoiBank", 1);
 				Get<Button>("btnWoiBankLoad").PerformClick();
 				Assert.Equal(1, Get<ComboBox>("cmbWoiBank").SelectedIndex);
