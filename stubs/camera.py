@@ -52,7 +52,8 @@ class Camera:
             elif address in PIXDEF_SAVES and value == PIXDEF_SAVE:
                 block = PIXDEF_SAVES[address]
                 end = self.registers.get(PIXDEF_BLOCKS[block][0], 0)
-                self.pixdef[block] = {entry: data for entry, data in self.pixdef[block].items() if entry < end}
+                for entry in [entry for entry in self.pixdef[block] if entry >= end]:
+                    del self.pixdef[block][entry]
             if address == WOI_BANK:
                 value &= 0x7F
             self.registers[address] = value
