@@ -31,7 +31,8 @@ namespace Tests
 
 		/// <summary>
 		/// Starts the program of facadeType by its Main, as on a first start with no saved settings:
-		/// the settings dialog must come first, then seen gets the program's own main window.
+		/// the settings dialog must come first, then seen gets the program's own main window, which
+		/// its facade can show again after Main.
 		/// </summary>
 		protected static void FirstStart(Type facadeType, Action<Form> seen)
 		{
@@ -52,7 +53,13 @@ namespace Tests
 						main.Close();
 					});
 				});
-				try { facadeType.Assembly.EntryPoint.Invoke(null, null); }
+				try
+				{
+					facadeType.Assembly.EntryPoint.Invoke(null, null);
+					// The program's facade shows its window again once the first modal run has ended.
+					Ui.When(form => form.GetType().Assembly == facadeType.Assembly && form.Modal, main => main.Close());
+					facadeType.GetMethod("FormShowDialog").Invoke(instance.GetValue(null), new object[] { "again" });
+				}
 				finally { instance.SetValue(null, hosted); }
 			});
 		}

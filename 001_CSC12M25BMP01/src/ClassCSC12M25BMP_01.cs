@@ -35,8 +35,8 @@ namespace CSC12M25BMP_01
 		}
 
 		/// <summary>
-		/// A single form lives for the whole singleton. FormShowDialog disposes it, so any later
-		/// Show or ShowDialog on this instance works on a disposed form.
+		/// The singleton's form. FormShowDialog disposes it after the dialog and puts a new one in
+		/// its place, so later calls on this instance work on a live form.
 		/// </summary>
 		private FormCSC12M25BMP_01 _form = new FormCSC12M25BMP_01();
 
@@ -53,9 +53,10 @@ namespace CSC12M25BMP_01
 			_form.SetStatusbarText(ClassPortControl.Instance.Param);
 
 			// ShowDialog blocks until the user closes the window, and the form is disposed right
-			// after.
+			// after and replaced.
 			_form.ShowDialog();
 			_form.Dispose();
+			_form = new FormCSC12M25BMP_01();
 		}
 
 		/// <summary>

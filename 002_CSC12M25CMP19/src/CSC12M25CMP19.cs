@@ -116,9 +116,8 @@ namespace CSC12M25CMP19
 
         #region "共通メソッド"
         /// <summary>
-        /// Runs the modal dialog and then disposes _form. Because _form is a field created once, it
-        /// must not be shown again after this call, and FormInit and FormShow should not be mixed
-        /// with it.
+        /// Runs the modal dialog, then disposes _form and puts a new one in its place, so the
+        /// window can be shown again after this call.
         /// </summary>
         public void FormShowDialog(string str)
         {
@@ -127,6 +126,7 @@ namespace CSC12M25CMP19
             _form.SetStatusbarText(PortControl.ClassPortControl.Instance.Param);
             _form.ShowDialog();
             _form.Dispose();
+            _form = new FormCSC12M25CMP19();
         }
 
         /// <summary>
