@@ -284,6 +284,8 @@ namespace Tests
 					grid.Rows.Add("3", "2");
 					grid.Rows.Add("5", "2");
 					Ui.WhenMessageBox(text => { });
+					// A click on Read while the rows are being sent must wait for the send.
+					dlg.BeginInvoke((MethodInvoker)(() => Ui.Find<Button>(dlg, "btnPixelDefectRead").PerformClick()));
 					Ui.Find<Button>(dlg, "btnPixelDefectSend").PerformClick();
 					Ui.Find<Button>(dlg, "btnPixelDefectRead").PerformClick();
 

@@ -49,10 +49,11 @@ namespace CSC12M25CMP19
             int y = e.RowBounds.Location.Y;
 
             // Brush for the line number
-            System.Drawing.Brush b = new System.Drawing.SolidBrush(this.dgvPixelDefect.RowHeadersDefaultCellStyle.ForeColor);
-
-            // Display of line number
-            e.Graphics.DrawString(index.ToString(), this.dgvPixelDefect.DefaultCellStyle.Font, b, x + 15, y + 4);
+            using (System.Drawing.Brush b = new System.Drawing.SolidBrush(this.dgvPixelDefect.RowHeadersDefaultCellStyle.ForeColor))
+            {
+                // Display of line number
+                e.Graphics.DrawString(index.ToString(), this.dgvPixelDefect.DefaultCellStyle.Font, b, x + 15, y + 4);
+            }
         }
 
         #endregion //--- [dgvPixelDefect] event of END ---
@@ -198,6 +199,9 @@ namespace CSC12M25CMP19
             prgPixelDefect.Minimum = 0;
             prgPixelDefect.Maximum = this.dgvPixelDefect.RowCount - 1;
 
+            // Invalidate the form until the end process
+            this.Enabled = false;
+
             // Transmission pixel defect data 
             int old_col = -1;
             for (int i = 0; i < this.dgvPixelDefect.RowCount - 1; ++i)
@@ -217,6 +221,7 @@ namespace CSC12M25CMP19
                     {
                         // A failed write returns before the save step, so nothing is saved to
                         // non-volatile memory.
+                        this.Enabled = true;
                         return;
                     }
                 }
@@ -227,6 +232,7 @@ namespace CSC12M25CMP19
                 // Lets the progress bar repaint while the entries are sent.
                 Application.DoEvents();
             }
+            this.Enabled = true;
 
             // Save to nonvolatile memory
             if (ClassCSC12M25CMP19.Instance.SetPixdefSave() != 0)
