@@ -63,6 +63,12 @@ namespace Tests
 				Ui.WhenMessageBox(text => box = text);
 				Assert.Equal(ErrorCode.REPLY_NAK, Port.HandShake("NOT A COMMAND", ref rcv, ref message));
 				Assert.Equal("[NAK] Recieved.", message);
+
+				// With a prefix set, NAK and CR read as the prefix and the suffix leave an empty reply.
+				Port.Param.cPreFix = (char)0x02;
+				Ui.WhenMessageBox(text => { });
+				try { Assert.Equal(ErrorCode.REPLY_NAK, Port.HandShake("300,RQ", ref rcv, ref message)); }
+				finally { Port.Param.cPreFix = (char)0x00; }
 			});
 			Assert.Contains("[NAK] Recieved.", box);
 		}

@@ -281,6 +281,10 @@ namespace PortControl
 				if (iErrorcode != 0)
 				{
 					ErrorProc(iErrorcode);
+					WrapperClAllSerial.clSerialClose(m_serialRefPtr);
+					m_serialRefPtr = IntPtr.Zero;
+					FormPortLogWindow.Instance.AddLog("Failed to open port.", LOGTYPE.STYLE_BOLD);
+					FormPortLogWindow.Instance.AddLog("\r\n", LOGTYPE.STYLE_NO_CHANGE);
 					return false;
 				}
 
@@ -410,10 +414,10 @@ namespace PortControl
 				if(false == m_bRcvFlg)
 					m_strRcv = m_str;
 
-		        m_str = "";
-
 				// This uses logBeginInvoke because it runs on a thread other than the UI thread.
-				FormPortLogWindow.Instance.logBeginInvoke(m_strRcv, LOGTYPE.STYLE_MONOSPACE);
+				FormPortLogWindow.Instance.logBeginInvoke(m_str, LOGTYPE.STYLE_MONOSPACE);
+
+		        m_str = "";
 				m_bRcvFlg = true;
 			}
 		}
@@ -425,9 +429,9 @@ namespace PortControl
 		public int HandShake(string strSend, ref string strRcv, ref string strStatusMessage, int hsTimeOut)
 		{
 			// Frames the command with the optional prefix and the suffix, sends it, and waits up
-			// to hsTimeOut ms. The reply is returned with the framing removed. A reply whose first
-			// character is 0x15 is returned as code 1 (REPLY_NAK). Every error also shows a
-			// message box.
+			// to hsTimeOut ms. The reply is returned with the framing removed. A reply that is empty
+			// or whose first character is 0x15 is returned as code 1 (REPLY_NAK). Every error also
+			// shows a message box.
 			int iRet = 0;
 
 			//受信フラグOFF
@@ -472,7 +476,7 @@ namespace PortControl
 				char[] cstr = strRcv.ToCharArray();
 
 				// 0x15 is the ASCII NAK character.
-				if(cstr[0] == (char)0x15)
+				if(cstr.Length == 0 || cstr[0] == (char)0x15)
 				{
 					//NG
 					iRet = 1;		//NG
@@ -855,13 +859,13 @@ namespace PortControl
 			}
 
 			// 終端記号を最後にセット
-			if (i < maxLength)
+			if (ErrorCode.SUCCESS == iRetHandShake && i < maxLength)
 			{
 				//(address + i) + ";0"
-				strSend = string.Format("{0:X2},0", (address + i));
+				strSend = addSeparator(string.Format("{0:X2}", (address + i)), "0");
 
-				// The terminator is written only if there is room. It always uses a comma, not
-				// cSeparator, and its result does not change the return value.
+				// The terminator is written only if every character was and there is room. Its
+				// result does not change the return value.
 				HandShake(strSend, ref strRcv);
 			}
 
