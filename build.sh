@@ -14,7 +14,7 @@ fi
 
 dotnet build tests/Tests.csproj
 # The Camera Link serial library stand-in, where Mono looks for clallserial.dll.
-for dir in 001_CSC12M25BMP01/bin/Debug/net48 002_CSC12M25CMP19/bin/Debug/net48 tests/bin/Debug/net48; do
+for dir in CSC12M25BMP01/bin/Debug/net48 CSC12M25CMP19/bin/Debug/net48 tests/bin/Debug/net48; do
   gcc -shared -fPIC -o "$dir/libclallserial.so" stubs/clallserial.c
 done
 

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Camera Link serial library (clallserial), which cannot be had on these
- * machines. It has the ten functions that 003_PortControl/src/WrapperClAllSerial.cs declares.
+ * machines. It has the ten functions that PortControl/WrapperClAllSerial.cs declares.
  * Its ports are the serial devices listed in the environment variable CLALLSERIAL_PORTS
  * (paths separated by ':'); reads and writes are real termios I/O on those devices.
  * Build: gcc -shared -fPIC -o libclallserial.so clallserial.c
