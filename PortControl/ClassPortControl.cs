@@ -473,13 +473,11 @@ namespace PortControl
 				//サフィックスを削除
 				strRcv = strRcv.Remove(strRcv.IndexOf(m_PortParam.cSufFix));
 
-				char[] cstr = strRcv.ToCharArray();
-
 				// 0x15 is the ASCII NAK character.
-				if(cstr.Length == 0 || cstr[0] == (char)0x15)
+				if(strRcv.Length == 0 || strRcv[0] == (char)0x15)
 				{
 					//NG
-					iRet = 1;		//NG
+					iRet = ErrorCode.REPLY_NAK;		//NG
 					strStatusMessage = ErrorProc(iRet);
 
 				}
@@ -569,10 +567,10 @@ namespace PortControl
 				return iErrorCode;
 
 			//送信
-			int iBufailBytes = strSend.Length;
+			int iBufferSize = strSend.Length;
 
 			// The write timeout of 1000 ms is fixed and separate from the reply timeout.
-			iErrorCode = WrapperClAllSerial.clSerialWrite(m_serialRefPtr, strSend, ref iBufailBytes, 1000);
+			iErrorCode = WrapperClAllSerial.clSerialWrite(m_serialRefPtr, strSend, ref iBufferSize, 1000);
 
 			if (iErrorCode != 0)
 				return iErrorCode;
