@@ -18,7 +18,7 @@ namespace CSC12M25BMP_01
         /// </summary>
         private delegate void SetFpnDataResulDelegate(String str,Color c);
 
-        private bool m_bFlg;
+        private bool m_bFpnSaveRunning;
         private int m_iSaveBankNumber;
         private Process m_processManual;
         private Process m_processManualEnglish;
@@ -368,15 +368,15 @@ namespace CSC12M25BMP_01
         }
 
         /// <summary>
-        /// Port mode 0 shows the plain port name; any other mode shows the maker name plus the port
-        /// ID. The open/close label is refreshed from the live port state, not from the parameters
-        /// passed in.
+        /// A COM port shows the plain port name; a Camera Link port shows the maker name plus the
+        /// port ID. The open/close label is refreshed from the live port state, not from the
+        /// parameters passed in.
         /// </summary>
         public void SetStatusbarText( PortParameter param )
         {
             string strPortName;
 
-            if( param.iSelectPort == 0 ) {
+            if( param.iSelectPort == PortParameter.COMM ) {
                 strPortName = "Port = " + param.strPortName + ",  Baudrate = " + param.iBaudRate.ToString();
             } else {
                 strPortName = "Port = " + param.strManuName + " " + param.strPortID + ",  Baudrate = " + param.iBaudRate.ToString();
@@ -1421,14 +1421,14 @@ namespace CSC12M25BMP_01
         private void checkWoiEnable_Cliced(object sender,
                                             System.EventArgs e)
         {
-            System.Windows.Forms.CheckBox btnCtr = sender as CheckBox;
-            string strName = btnCtr.Name;
+            System.Windows.Forms.CheckBox chkCtr = sender as CheckBox;
+            string strName = chkCtr.Name;
 
             strName = strName.Replace("chkWoiNumber", "");
 
             int Number = int.Parse(strName);
 
-            if (btnCtr.Checked)
+            if (chkCtr.Checked)
             {
                 ReadWoiArea(Number);
                 changeTextBoxColor(Number, true);
@@ -1645,11 +1645,11 @@ namespace CSC12M25BMP_01
                 return;
             }
 
-            m_bFlg = true;
+            m_bFpnSaveRunning = true;
             m_iSaveBankNumber = cmbFpnBankNumber.SelectedIndex;
-            // The save runs on a worker thread while this UI thread polls m_bFlg every 500 ms; the
-            // form stays disabled until the worker clears the flag, so the loop is the only thing
-            // keeping the dialog and disabled state alive.
+            // The save runs on a worker thread while this UI thread polls m_bFpnSaveRunning every
+            // 500 ms; the form stays disabled until the worker clears the flag, so the loop is the
+            // only thing keeping the dialog and disabled state alive.
             System.Threading.Thread thread =
                 new System.Threading.Thread(SaveExecThread);
             thread.Start();
@@ -1661,9 +1661,9 @@ namespace CSC12M25BMP_01
             Dlg.Value = 0;
             Dlg.Show(this);
             int i = 0;
-            // The loop ends only when SaveExecThread sets m_bFlg to false, whether the save
-            // succeeded or failed; the call passes 180000 as its final argument.
-            while (m_bFlg)
+            // The loop ends only when SaveExecThread sets m_bFpnSaveRunning to false, whether the
+            // save succeeded or failed; the call passes 180000 as its final argument.
+            while (m_bFpnSaveRunning)
             {
                 // Value climbs by one per half second against a Maximum of 200, so the bar reaches
                 // its end after about 100 seconds of waiting.
@@ -1698,8 +1698,8 @@ namespace CSC12M25BMP_01
 
         /// <summary>
         /// Runs off the UI thread, so results go through SetFpnDataResult, which marshals to the
-        /// text box; m_bFlg must be cleared last so the polling loop ends only after the result has
-        /// been posted.
+        /// text box; m_bFpnSaveRunning must be cleared last so the polling loop ends only after the
+        /// result has been posted.
         /// </summary>
         private void SaveExecThread()
         {
@@ -1714,7 +1714,7 @@ namespace CSC12M25BMP_01
                 SetFpnDataResult("NG", System.Drawing.Color.LightPink);
             }
 
-            m_bFlg = false;
+            m_bFpnSaveRunning = false;
         }
         /// <summary>
         /// Safe to call from any thread: off the UI thread it re-posts itself with BeginInvoke and

@@ -634,14 +634,14 @@ namespace CSC12M25CMP19
         private void checkWoiEnable_Cliced(object sender,
                                             System.EventArgs e)
         {
-            System.Windows.Forms.CheckBox btnCtr = sender as CheckBox;
-            string strName = btnCtr.Name;
+            System.Windows.Forms.CheckBox chkCtr = sender as CheckBox;
+            string strName = chkCtr.Name;
 
             strName = strName.Replace("chkWoiNumber", "");
 
             int Number = int.Parse(strName);
 
-            if (btnCtr.Checked)
+            if (chkCtr.Checked)
             {
                 ReadWoiArea(Number);
                 changeTextBoxColor(Number, true);
@@ -844,11 +844,11 @@ namespace CSC12M25CMP19
                 return;
             }
 
-            m_bFlg = true;
+            m_bFpnSaveRunning = true;
             m_iSaveBankNumber = cmbFpnBankNumber.SelectedIndex;
-            // The save runs on a worker thread while this UI thread polls m_bFlg every 500 ms; the
-            // form stays disabled until the worker clears the flag, so the loop is the only thing
-            // keeping the dialog and disabled state alive.
+            // The save runs on a worker thread while this UI thread polls m_bFpnSaveRunning every
+            // 500 ms; the form stays disabled until the worker clears the flag, so the loop is the
+            // only thing keeping the dialog and disabled state alive.
             System.Threading.Thread thread =
                 new System.Threading.Thread(SaveExecThread);
             thread.Start();
@@ -860,9 +860,9 @@ namespace CSC12M25CMP19
             Dlg.Value = 0;
             Dlg.Show(this);
             int i = 0;
-            // The loop ends only when SaveExecThread sets m_bFlg to false, whether the save
-            // succeeded or failed; the call passes 180000 as its final argument.
-            while (m_bFlg)
+            // The loop ends only when SaveExecThread sets m_bFpnSaveRunning to false, whether the
+            // save succeeded or failed; the call passes 180000 as its final argument.
+            while (m_bFpnSaveRunning)
             {
                 // Value climbs by one per half second against a Maximum of 200, so the bar reaches
                 // its end after about 100 seconds of waiting.
@@ -897,8 +897,8 @@ namespace CSC12M25CMP19
 
         /// <summary>
         /// Runs off the UI thread, so results go through SetFpnDataResult, which marshals to the
-        /// text box; m_bFlg must be cleared last so the polling loop ends only after the result has
-        /// been posted.
+        /// text box; m_bFpnSaveRunning must be cleared last so the polling loop ends only after the
+        /// result has been posted.
         /// </summary>
         private void SaveExecThread()
         {
@@ -913,7 +913,7 @@ namespace CSC12M25CMP19
                 SetFpnDataResult("NG", System.Drawing.Color.LightPink);
             }
 
-            m_bFlg = false;
+            m_bFpnSaveRunning = false;
         }
         /// <summary>
         /// Safe to call from any thread: off the UI thread it re-posts itself with BeginInvoke and

@@ -9,7 +9,7 @@ namespace CSC12M25CMP19
 {
     public partial class FormCSC12M25CMP19 : Form
     {
-        private bool m_bFlg;
+        private bool m_bFpnSaveRunning;
         private int m_iSaveBankNumber;
         private Process m_processManual;
         private Process m_processManualEnglish;
@@ -363,15 +363,15 @@ namespace CSC12M25CMP19
         }
 
         /// <summary>
-        /// Port mode 0 shows the plain port name; any other mode shows the maker name plus the port
-        /// ID. The open/close label is refreshed from the live port state, not from the parameters
-        /// passed in.
+        /// A COM port shows the plain port name; a Camera Link port shows the maker name plus the
+        /// port ID. The open/close label is refreshed from the live port state, not from the
+        /// parameters passed in.
         /// </summary>
         public void SetStatusbarText( PortParameter param )
         {
             string strPortName;
 
-            if( param.iSelectPort == 0 ) {
+            if( param.iSelectPort == PortParameter.COMM ) {
                 strPortName = "Port = " + param.strPortName + ",  Baudrate = " + param.iBaudRate.ToString();
             } else {
                 strPortName = "Port = " + param.strManuName + " " + param.strPortID + ",  Baudrate = " + param.iBaudRate.ToString();
