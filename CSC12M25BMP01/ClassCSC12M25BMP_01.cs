@@ -75,9 +75,9 @@ namespace CSC12M25BMP_01
 			_form.MaximizeBox = false;
 			// Each call to FormInit adds another handler. Calling it twice makes one close run
 			// FormHide twice.
-			_form.FormClosing += new FormClosingEventHandler(test);
+			_form.FormClosing += new FormClosingEventHandler(_form_FormClosing);
 		}
-		private void test(object sender, FormClosingEventArgs e)
+		private void _form_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Only a user close is turned into a hide, so the same form can be shown again later.
 			// Closes from shutdown or from code still go through and end the form.
@@ -764,21 +764,18 @@ namespace CSC12M25BMP_01
 		/// <summary>
 		/// Builds the request by hand instead of calling SetIntValue, so the caller can pass its
 		/// own timeout. For example, register 229 with value 3 becomes "E5", the separator, then
-		/// "3". Whatever comes back in revData is ignored, and only the return code matters.
+		/// "3". Whatever comes back in rcvData is ignored, and only the return code matters.
 		/// </summary>
 		public int SetFpnDataSave(int value, int TimeOut)
 		{
 
 			string sendData;
-			string revData="";
-			int iRetCode = 0;
+			string rcvData="";
 
 			int reg = RegisterNumber.REG_FPN_SAVE;
 			// 送信データの作成
 			sendData = string.Format("{0:X}", reg) + ClassPortControl.Instance.Param.cSeparator + string.Format("{0:X}", value);
-			iRetCode = ClassPortControl.Instance.HandShake(sendData, ref revData, TimeOut);
-
-			return iRetCode;
+			return ClassPortControl.Instance.HandShake(sendData, ref rcvData, TimeOut);
 		}
 		public int GetFpnDataLoad(ref int value)
 		{

@@ -141,7 +141,7 @@ namespace CSC12M25CMP19
 
             _form.MinimizeBox = false;
             _form.MaximizeBox = false;
-            _form.FormClosing += new FormClosingEventHandler(test);
+            _form.FormClosing += new FormClosingEventHandler(_form_FormClosing);
 
         }
 
@@ -149,7 +149,7 @@ namespace CSC12M25CMP19
         /// Turns the user's close into a hide, so the single _form instance can be shown again.
         /// Closing for any other reason, such as application exit, is let through.
         /// </summary>
-        private void test(object sender , FormClosingEventArgs e)
+        private void _form_FormClosing(object sender , FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
@@ -679,14 +679,11 @@ namespace CSC12M25CMP19
         /// </summary>
         public int SetFpnDataSave(int value, int TimeOut)
         {
-            string tmp = "";
-            string ret = "";
-            int r = 0;
+            string sendData = "";
+            string rcvData = "";
 
-            tmp = string.Format("{0:X}", RegisterNumber.REG_FPN_SAVE) + PortControl.ClassPortControl.Instance.Param.cSeparator + string.Format("{0:X}", value);
-            r = PortControl.ClassPortControl.Instance.HandShake(tmp, ref ret, TimeOut);
-
-            return r;
+            sendData = string.Format("{0:X}", RegisterNumber.REG_FPN_SAVE) + PortControl.ClassPortControl.Instance.Param.cSeparator + string.Format("{0:X}", value);
+            return PortControl.ClassPortControl.Instance.HandShake(sendData, ref rcvData, TimeOut);
         }
 
         public int GetFpnDataLoad(ref int value)
