@@ -182,9 +182,9 @@ namespace CSC12M25CMP19
             }
 
             // Sort in ascending order by the combined value (column 2)
-            System.Windows.Forms.DataGridViewColumn newColumn = dgvPixelDefect.Columns[2];
+            System.Windows.Forms.DataGridViewColumn keyColumn = dgvPixelDefect.Columns[2];
             // Sorting puts equal keys next to each other so the send loop can drop duplicates.
-            dgvPixelDefect.Sort(newColumn, ListSortDirection.Ascending);
+            dgvPixelDefect.Sort(keyColumn, ListSortDirection.Ascending);
             this.dgvPixelDefect.Update();
 
             // Set the map data address to the start
@@ -203,12 +203,12 @@ namespace CSC12M25CMP19
             this.Enabled = false;
 
             // Transmission pixel defect data 
-            int old_col = -1;
+            int old_key = -1;
             for (int i = 0; i < this.dgvPixelDefect.RowCount - 1; ++i)
             {
                 // Rows whose key equals the previous row's are duplicates and are not sent again.
-                int col = int.Parse(dgvPixelDefect[2, i].Value.ToString());
-                if (old_col != col)
+                int key = int.Parse(dgvPixelDefect[2, i].Value.ToString());
+                if (old_key != key)
                 {
                     // Combining X and Y into one value
                     uint x = uint.Parse(dgvPixelDefect[0, i].Value.ToString());
@@ -227,7 +227,7 @@ namespace CSC12M25CMP19
                 }
 
                 // Progress bar display   
-                old_col = col;
+                old_key = key;
                 prgPixelDefect.Value = i + 1;
                 // Lets the progress bar repaint while the entries are sent.
                 Application.DoEvents();
@@ -304,7 +304,7 @@ namespace CSC12M25CMP19
         {
 
             int SortCell1 = int.Parse(e.CellValue1.ToString());
-            int SortCell2 = int.Parse(e.CellValue2.ToString()); ;
+            int SortCell2 = int.Parse(e.CellValue2.ToString());
 
             // Keys are at most 12582911, so the difference cannot overflow.
             e.SortResult = SortCell1 - SortCell2;
