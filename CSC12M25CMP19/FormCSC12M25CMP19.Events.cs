@@ -1068,21 +1068,21 @@ namespace CSC12M25CMP19
             if (ClassCSC12M25CMP19.Instance.OpwbExec() == 0)
             {
                 // WB値取得
-                int r = 0;
-                // The same variable r is reused for the blue gain; on a failed red read neither
+                int iGain = 0;
+                // The same variable iGain is reused for the blue gain; on a failed red read neither
                 // box is updated.
-                if (ClassCSC12M25CMP19.Instance.GetWbRGain(ref r) != 0)
+                if (ClassCSC12M25CMP19.Instance.GetWbRGain(ref iGain) != 0)
                 {
                     return;
                 }
-                this.tbWbRGain.Text = r.ToString();
-                this.hsbWbRGain.Value = r;
-                if (ClassCSC12M25CMP19.Instance.GetWbBGain(ref r) != 0)
+                this.tbWbRGain.Text = iGain.ToString();
+                this.hsbWbRGain.Value = iGain;
+                if (ClassCSC12M25CMP19.Instance.GetWbBGain(ref iGain) != 0)
                 {
                     return;
                 }
-                this.tbWbBGain.Text = r.ToString();
-                this.hsbWbBGain.Value = r;
+                this.tbWbBGain.Text = iGain.ToString();
+                this.hsbWbBGain.Value = iGain;
             }
         }
 
